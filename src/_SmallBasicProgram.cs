@@ -24,7 +24,7 @@ internal sealed class _SmallBasicProgram
         rate = TextWindow.Read();
         x = 1;
         // Runs exactly ten times, for years 1 through 10.
-        while (Primitive.ConvertToBoolean(x <= 10))
+        while (x <= 10)
         {
             increase = fee * (rate / 100);
             total = increase + fee;

@@ -11,15 +11,11 @@ namespace Microsoft.SmallBasic.Library
 
         public static implicit operator Primitive(decimal data) => data.ToString();
 
-        public static implicit operator Primitive(bool data) => data.ToString();
-
         public static implicit operator decimal(Primitive data)
         {
             decimal.TryParse(data.data, out var number);
             return number;
         }
-
-        public static bool ConvertToBoolean(Primitive data) => data.data == "True";
 
         public override string ToString() => data;
     }
